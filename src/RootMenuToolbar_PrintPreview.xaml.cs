@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using Infusion.Silverlight.Controls;
 using TransitionCommon;
 
 namespace WordTransitionHelper
