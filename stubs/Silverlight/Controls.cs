@@ -103,9 +103,16 @@ namespace System.Windows.Controls
         public object Content
         {
             get { return content; }
-            set { Tree.Adopt(null, content); content = value; Tree.Adopt(this, value); }
+            set
+            {
+                object old = content;
+                Tree.Adopt(null, content); content = value; Tree.Adopt(this, value);
+                OnContentChanged(old, value);
+            }
         }
         public DataTemplate ContentTemplate { get; set; }
+
+        protected virtual void OnContentChanged(object oldContent, object newContent) { }
 
         protected internal override IEnumerable<object> LogicalChildren
         {

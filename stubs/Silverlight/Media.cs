@@ -98,6 +98,16 @@ namespace System.Windows.Media.Effects
         public static readonly DependencyProperty RadiusProperty = DependencyProperty.Register("Radius", typeof(double), typeof(BlurEffect), new PropertyMetadata(5.0));
         public double Radius { get { return (double)GetValue(RadiusProperty); } set { SetValue(RadiusProperty, value); } }
     }
+
+    public sealed class DropShadowEffect : Effect
+    {
+        public DropShadowEffect() { BlurRadius = 5; Direction = 315; Opacity = 1; ShadowDepth = 5; }
+        public double BlurRadius { get; set; }
+        public Color Color { get; set; }
+        public double Direction { get; set; }
+        public double Opacity { get; set; }
+        public double ShadowDepth { get; set; }
+    }
 }
 
 namespace System.Windows.Media.Imaging
