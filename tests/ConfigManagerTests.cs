@@ -11,6 +11,7 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("ResourcePackage")]
     public class ConfigManagerTests
     {
         private static byte[] Package(string strings, bool withIcon = true)
