@@ -100,12 +100,12 @@ namespace Infusion.Silverlight.Controls.Menu
         public static readonly DependencyProperty ImageProperty =
             DependencyProperty.Register("Image", typeof(ImageSource), typeof(MenuItem), null);
 
-        private bool isMouseOver;
-        private bool isPressed;
+        private readonly Press press;
 
         public MenuItem()
         {
             DefaultStyleKey = typeof(MenuItem);
+            press = new Press(this);
         }
 
         public string Text
@@ -130,22 +130,19 @@ namespace Infusion.Silverlight.Controls.Menu
 
         protected override void OnMouseEnter(MouseEventArgs e)
         {
-            if (Ribbon.Ribbon.IgnoresMouse(this)) return;
-            isMouseOver = true;
+            press.Enter();
             UpdateStates();
         }
 
         protected override void OnMouseLeave(MouseEventArgs e)
         {
-            isMouseOver = false;
-            isPressed = false;
+            press.Leave();
             UpdateStates();
         }
 
         protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
         {
-            if (Ribbon.Ribbon.IgnoresMouse(this)) return;
-            isPressed = true;
+            press.Down();
             UpdateStates();
         }
 
@@ -155,9 +152,8 @@ namespace Infusion.Silverlight.Controls.Menu
         /// </summary>
         protected override void OnMouseLeftButtonUp(MouseButtonEventArgs e)
         {
-            if (!isPressed) return;
-            isPressed = false;
-            isMouseOver = false;
+            if (!press.Up()) return;
+            press.Leave();
             UpdateStates();
             if (ButtonClick != null) ButtonClick(this, e);
             Menu menu = Owner.Find<Menu>(this);
@@ -168,7 +164,7 @@ namespace Infusion.Silverlight.Controls.Menu
 
         private void UpdateStates()
         {
-            VisualStateManager.GoToState(this, isPressed ? "Pressed" : isMouseOver ? "MouseOver" : "Normal", true);
+            VisualStateManager.GoToState(this, press.State, true);
         }
     }
 

@@ -27,8 +27,7 @@ namespace Infusion.Silverlight.Controls.Ribbon
 
         private bool hasHardBorder;
         private ButtonMenuStyle buttonMenuStyle;
-        private bool isMouseOver;
-        private bool isPressed;
+        private readonly Press press;
         private bool isMenuOpen;
         private Popup menuPopup;
         private ContentPresenter menuHost;
@@ -36,6 +35,7 @@ namespace Infusion.Silverlight.Controls.Ribbon
         public RibbonButton()
         {
             DefaultStyleKey = typeof(RibbonButton);
+            press = new Press(this);
         }
 
         public string Text
@@ -69,8 +69,7 @@ namespace Infusion.Silverlight.Controls.Ribbon
         /// <summary>Closes the button's menu and returns it from hover or pressed to its normal look.</summary>
         public void ResetVisualStyle()
         {
-            isMouseOver = false;
-            isPressed = false;
+            press.Leave();
             HideMenu();
         }
 
@@ -115,29 +114,25 @@ namespace Infusion.Silverlight.Controls.Ribbon
 
         protected override void OnMouseEnter(MouseEventArgs e)
         {
-            if (Ribbon.IgnoresMouse(this)) return;
-            isMouseOver = true;
+            press.Enter();
             UpdateStates();
         }
 
         protected override void OnMouseLeave(MouseEventArgs e)
         {
-            isMouseOver = false;
-            isPressed = false;
+            press.Leave();
             UpdateStates();
         }
 
         protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
         {
-            if (Ribbon.IgnoresMouse(this)) return;
-            isPressed = true;
+            press.Down();
             UpdateStates();
         }
 
         protected override void OnMouseLeftButtonUp(MouseButtonEventArgs e)
         {
-            if (!isPressed) return;
-            isPressed = false;
+            if (!press.Up()) return;
             UpdateStates();
             if (ButtonClick != null) ButtonClick(this, e);
             if (isMenuOpen) HideMenu();
@@ -146,7 +141,7 @@ namespace Infusion.Silverlight.Controls.Ribbon
 
         private void UpdateStates()
         {
-            VisualStateManager.GoToState(this, isPressed || isMenuOpen ? "Pressed" : isMouseOver ? "MouseOver" : "Normal", true);
+            VisualStateManager.GoToState(this, isMenuOpen ? "Pressed" : press.State, true);
             VisualStateManager.GoToState(this, hasHardBorder ? "HardBorder" : "NoBorder", false);
             VisualStateManager.GoToState(this, buttonMenuStyle == ButtonMenuStyle.DownArrow ? "DownArrow" : "NoArrow", false);
         }
@@ -162,12 +157,12 @@ namespace Infusion.Silverlight.Controls.Ribbon
         public static readonly DependencyProperty ImageProperty =
             DependencyProperty.Register("Image", typeof(ImageSource), typeof(RibbonButtonGroupButton), null);
 
-        private bool isMouseOver;
-        private bool isPressed;
+        private readonly Press press;
 
         public RibbonButtonGroupButton()
         {
             DefaultStyleKey = typeof(RibbonButtonGroupButton);
+            press = new Press(this);
         }
 
         public string Text
@@ -192,36 +187,32 @@ namespace Infusion.Silverlight.Controls.Ribbon
 
         protected override void OnMouseEnter(MouseEventArgs e)
         {
-            if (Ribbon.IgnoresMouse(this)) return;
-            isMouseOver = true;
+            press.Enter();
             UpdateStates();
         }
 
         protected override void OnMouseLeave(MouseEventArgs e)
         {
-            isMouseOver = false;
-            isPressed = false;
+            press.Leave();
             UpdateStates();
         }
 
         protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
         {
-            if (Ribbon.IgnoresMouse(this)) return;
-            isPressed = true;
+            press.Down();
             UpdateStates();
         }
 
         protected override void OnMouseLeftButtonUp(MouseButtonEventArgs e)
         {
-            if (!isPressed) return;
-            isPressed = false;
+            if (!press.Up()) return;
             UpdateStates();
             if (ButtonClick != null) ButtonClick(this, e);
         }
 
         private void UpdateStates()
         {
-            VisualStateManager.GoToState(this, isPressed ? "Pressed" : isMouseOver ? "MouseOver" : "Normal", true);
+            VisualStateManager.GoToState(this, press.State, true);
         }
     }
 
