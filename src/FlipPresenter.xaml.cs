@@ -1183,9 +1183,10 @@ namespace WordTransitionHelper
         //Click function to handle download progress on video display
         private void ItemPlayer_DownloadProgressChanged(object sender, RoutedEventArgs e)
         {
-            // The bar is held at a fixed half. After more than 10% has downloaded, the bar is
-            // replaced by the play image.
-            this.MediaProgress.Value = .5;
+            // The bar and the slider's downloaded part follow the download. After more than 10%
+            // has downloaded, the bar is replaced by the play image.
+            this.MediaProgress.Value = this.ItemPlayer.DownloadProgress;
+            this.PlayerSlider.DownloadProgress = this.ItemPlayer.DownloadProgress;
             if (this.ItemPlayer.DownloadProgress > .1)
             {
                 this.MediaProgress.Visibility = System.Windows.Visibility.Collapsed;
@@ -1378,7 +1379,7 @@ namespace WordTransitionHelper
         private void ButtonStop_Click(object sender, RoutedEventArgs e)
         {
             StopPlayer(false);
-            this.pauseToggle = false;
+            this.pauseToggle = true;
         }
 
         //Helper to help navigate between playback again video states
