@@ -66,11 +66,13 @@ namespace WordTransitionHelper
                 const int bufferSize = 10000;
                 int bytesRead = 0;
                 byte[] buf = new byte[bufferSize];
+                // The package's getter rewinds its stream, so the stream is taken once.
+                Stream source = ConfigManager.ResourceZIP.Stream;
                 using (IsolatedStorageFileStream destination = new IsolatedStorageFileStream(App.oobFile, FileMode.Create, userStore))
                 {
                     do
                     {
-                        bytesRead = ConfigManager.ResourceZIP.Stream.Read(buf, 0, bufferSize);
+                        bytesRead = source.Read(buf, 0, bufferSize);
                         destination.Write(buf, 0, bytesRead);
                     } while (bytesRead == bufferSize);
                     destination.Close();
