@@ -1,6 +1,7 @@
 // Stands in for Infusion.Silverlight.Controls.Ribbon.Ribbon and the click delegate and menu style
 // of its buttons: the ribbon bar, which holds its tabs and, keyed in its Resources, the drop-down
-// menus and the quick-access bar, and shows the groups of the selected tab.
+// menus and the quick-access bar, and shows the quick-access bar above the tab headers and the
+// groups of the selected tab.
 using System;
 using System.Collections.Generic;
 using System.Windows;
@@ -15,6 +16,7 @@ namespace Infusion.Silverlight.Controls.Ribbon
 
     public enum ButtonMenuStyle { None, DownArrow }
 
+    [TemplatePart(Name = "QuickAccessBar", Type = typeof(ContentControl))]
     [TemplatePart(Name = "TabHeaders", Type = typeof(ItemsControl))]
     [TemplatePart(Name = "GroupsHost", Type = typeof(ItemsControl))]
     [ContentProperty("Tabs")]
@@ -62,6 +64,8 @@ namespace Infusion.Silverlight.Controls.Ribbon
             tabHeaders = GetTemplateChild("TabHeaders") as ItemsControl;
             groupsHost = GetTemplateChild("GroupsHost") as ItemsControl;
             if (tabHeaders != null) tabHeaders.ItemsSource = tabs;
+            ContentControl quickAccessBar = GetTemplateChild("QuickAccessBar") as ContentControl;
+            if (quickAccessBar != null) quickAccessBar.Content = FindQuickAccessBar();
             ClaimResources();
             ShowSelectedTab();
         }
@@ -86,6 +90,17 @@ namespace Infusion.Silverlight.Controls.Ribbon
                 string text = key as string;
                 int at = text == null ? -1 : text.IndexOf("Menu", StringComparison.Ordinal);
                 if (at >= 0 && text.Remove(at, 4) == buttonName) return Resources[key] as FrameworkElement;
+            }
+            return null;
+        }
+
+        /// <summary>The element keyed in Resources whose key ends with "QuickAccessBar".</summary>
+        private object FindQuickAccessBar()
+        {
+            foreach (object key in Resources.Keys)
+            {
+                string text = key as string;
+                if (text != null && text.EndsWith("QuickAccessBar", StringComparison.Ordinal)) return Resources[key];
             }
             return null;
         }
