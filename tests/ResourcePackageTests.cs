@@ -115,6 +115,8 @@ namespace Tests
                     Assert.True(path != null, "No path for key " + m.Groups[1].Value);
                     Dictionary<string, string> names = Names(ClassOf(file.Value));
                     Assert.All(Entry(path).Elements("Item"), item => Assert.True(names.ContainsKey((string)item.Attribute("Name")), path + ": " + item.Attribute("Name")));
+                    Assert.All(Entry(path).Elements("Item").Where(item => item.Attribute("Description") != null),
+                        item => Assert.True(names[(string)item.Attribute("Name")] == "LargeMenuItem", path + ": " + item.Attribute("Name") + " shows no Description"));
                 }
         }
 
@@ -169,6 +171,8 @@ namespace Tests
             Dictionary<string, XElement> sequences = Entry("XML/Sequences.xml").Elements().ToDictionary(s => (string)s.Attribute("Name"));
             Dictionary<string, string> views = Views();
             Dictionary<string, string> viewClassOf;
+            HashSet<string> labelled = new HashSet<string>(Entry("Config.xml").Elements("Xml").SelectMany(x => Entry((string)x.Attribute("Path")).Elements("Item"))
+                .Where(item => !string.IsNullOrEmpty((string)item.Attribute("Text")) || item.Attribute("Image") != null).Select(item => (string)item.Attribute("Name")));
 
             foreach (string toolbar in Toolbars(out viewClassOf))
             {
@@ -193,6 +197,7 @@ namespace Tests
                         Assert.True(scope.ContainsKey(name), where);
                         if (type == "Tab") Assert.True(scope[name] == "RibbonTab", where);
                         if (type == "Menu") Assert.True(scope[name] == "RibbonButton", where);
+                        if (type == "Highlight") Assert.True(labelled.Contains(name), where + " shows no label or icon");
                     }
                 }
             }
