@@ -23,19 +23,17 @@ namespace TransitionCommon
     }
 
     /// <summary>
-    /// An entry of the backstage's left column (Info, Recent, New...). Its Text and Image come
-    /// from the page XML; a sequence highlights it by selecting it.
+    /// An entry of the backstage's left column (Info, Recent, New...). Its Text comes from the
+    /// page XML; a sequence highlights it by selecting it.
     /// </summary>
     public class BackstageAreaItem : UserControl
     {
-        private readonly Image icon = new Image { Width = 32, Height = 32 };
         private readonly TextBlock label = new TextBlock { Margin = new Thickness(8, 0, 0, 0), VerticalAlignment = VerticalAlignment.Center };
         private readonly Border frame = new Border { Padding = new Thickness(6) };
 
         public BackstageAreaItem()
         {
             StackPanel row = new StackPanel { Orientation = Orientation.Horizontal };
-            row.Children.Add(icon);
             row.Children.Add(label);
             frame.Child = row;
             Content = frame;
@@ -49,12 +47,6 @@ namespace TransitionCommon
                 label.Text = value;
                 FontManager.SetTextBlockFonts(label);
             }
-        }
-
-        public ImageSource Image
-        {
-            get { return icon.Source; }
-            set { icon.Source = value; }
         }
 
         internal void Select()

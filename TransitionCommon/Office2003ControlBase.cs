@@ -101,12 +101,6 @@ namespace TransitionCommon
             GoToView(Name, string.Empty, ((FrameworkElement)sender).Tag as string);
         }
 
-        /// <summary>A command button on the screen itself: its click runs the sequence keyed by its Name.</summary>
-        protected void Button_Click(object sender, RoutedEventArgs e)
-        {
-            RaiseClick(((FrameworkElement)sender).Name, null);
-        }
-
         /// <summary>
         /// Turns the toolbar's command clicks and hovers into this view's interactive Click,
         /// MouseOver and MouseOff, and lists its commands with a Destination as hijacked.

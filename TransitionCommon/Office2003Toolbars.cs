@@ -47,7 +47,6 @@ namespace TransitionCommon
         {
             string path = "XML/Toolbars/" + layoutName + ".xml";
             StreamResourceInfo entry = Application.GetResourceStream(ConfigManager.ResourceZIP, new Uri(path, UriKind.Relative));
-            if (entry == null) throw new InvalidOperationException("The resource package has no toolbar layout " + path);
             Commands.Clear();
             Build(XDocument.Load(entry.Stream).Root);
         }

@@ -58,7 +58,7 @@ namespace Tests
         }
 
         [Fact]
-        public void MissingEntriesGiveTheValuesTheAppCopesWith()
+        public void AMissingStringGivesItsNameAndAMissingIconOrXmlKeyGivesNull()
         {
             ConfigManager.ReadCompleted(new MemoryStream(Package("", withIcon: false)));
 

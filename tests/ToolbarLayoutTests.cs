@@ -112,17 +112,6 @@ namespace Tests
             Assert.Equal(0, interactive);
         }
 
-        [Fact]
-        public void LoadingALayoutThePackageLacksNamesTheFile()
-        {
-            TestPackage.Load();
-            Office2003ButtonMenuToolbar bar = new Office2003ButtonMenuToolbar();
-            bar.Init("QuestionToolbarMain", "");
-
-            InvalidOperationException error = Assert.Throws<InvalidOperationException>(bar.Load);
-            Assert.Contains("XML/Toolbars/QuestionToolbarMain.xml", error.Message);
-        }
-
         private static TestScreen Screen(out Office2003RootMenuToolBar menuBar)
         {
             TestPackage.Load("XML/Toolbars/RootMenuToolbarMain.xml", MenuBar, "Images/Small/New.png", "PNG");

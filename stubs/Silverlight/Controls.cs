@@ -21,18 +21,10 @@ namespace System.Windows
 namespace System.Windows.Controls
 {
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
-    public delegate void TextChangedEventHandler(object sender, TextChangedEventArgs e);
 
     public enum Orientation { Vertical, Horizontal }
 
-    public class SelectionChangedEventArgs : RoutedEventArgs
-    {
-        public SelectionChangedEventArgs(IList removedItems, IList addedItems) { RemovedItems = removedItems; AddedItems = addedItems; }
-        public IList AddedItems { get; private set; }
-        public IList RemovedItems { get; private set; }
-    }
-
-    public class TextChangedEventArgs : RoutedEventArgs { }
+    public class SelectionChangedEventArgs : RoutedEventArgs { }
 
     public sealed class UIElementCollection : PresentationFrameworkCollection<UIElement>
     {
@@ -68,31 +60,18 @@ namespace System.Windows.Controls
 
     public class Control : FrameworkElement
     {
-        public Control() { IsEnabled = true; FontSize = 11; }
+        public Control() { IsEnabled = true; }
 
         public ControlTemplate Template { get; set; }
         public bool IsEnabled { get; set; }
-        public Brush Background { get; set; }
-        public Brush Foreground { get; set; }
-        public Brush BorderBrush { get; set; }
-        public Thickness BorderThickness { get; set; }
-        public Thickness Padding { get; set; }
         public FontFamily FontFamily { get; set; }
-        public double FontSize { get; set; }
-        public FontWeight FontWeight { get; set; }
-        public FontStyle FontStyle { get; set; }
-        public HorizontalAlignment HorizontalContentAlignment { get; set; }
-        public VerticalAlignment VerticalContentAlignment { get; set; }
         protected object DefaultStyleKey { get; set; }
 
         /// <summary>Stand-in: no template is ever applied.</summary>
-        public bool ApplyTemplate() { return false; }
         protected DependencyObject GetTemplateChild(string childName) { return null; }
-        public bool Focus() { return true; }
 
         protected virtual void OnMouseEnter(MouseEventArgs e) { }
         protected virtual void OnMouseLeave(MouseEventArgs e) { }
-        protected virtual void OnMouseMove(MouseEventArgs e) { }
         protected virtual void OnMouseLeftButtonDown(MouseButtonEventArgs e) { }
         protected virtual void OnMouseLeftButtonUp(MouseButtonEventArgs e) { }
     }
@@ -110,7 +89,6 @@ namespace System.Windows.Controls
                 OnContentChanged(old, value);
             }
         }
-        public DataTemplate ContentTemplate { get; set; }
 
         protected virtual void OnContentChanged(object oldContent, object newContent) { }
 
@@ -138,7 +116,6 @@ namespace System.Windows.Controls
     public sealed class ContentPresenter : FrameworkElement
     {
         public object Content { get; set; }
-        public DataTemplate ContentTemplate { get; set; }
     }
 
     public abstract class Panel : FrameworkElement
@@ -163,7 +140,6 @@ namespace System.Windows.Controls
         public static void SetLeft(UIElement element, double length) { element.SetValue(LeftProperty, length); }
         public static double GetTop(UIElement element) { return (double)element.GetValue(TopProperty); }
         public static void SetTop(UIElement element, double length) { element.SetValue(TopProperty, length); }
-        public static int GetZIndex(UIElement element) { return (int)element.GetValue(ZIndexProperty); }
         public static void SetZIndex(UIElement element, int value) { element.SetValue(ZIndexProperty, value); }
     }
 
@@ -231,11 +207,8 @@ namespace System.Windows.Controls
         public FontSource FontSource { get; set; }
         public double FontSize { get; set; }
         public FontWeight FontWeight { get; set; }
-        public FontStyle FontStyle { get; set; }
         public Brush Foreground { get; set; }
         public TextWrapping TextWrapping { get; set; }
-        public TextAlignment TextAlignment { get; set; }
-        public Thickness Padding { get; set; }
     }
 
     public class TextBox : Control
@@ -244,14 +217,9 @@ namespace System.Windows.Controls
         public string Text
         {
             get { return text; }
-            set { text = value ?? string.Empty; if (TextChanged != null) TextChanged(this, new TextChangedEventArgs()); }
+            set { text = value ?? string.Empty; }
         }
         public bool IsReadOnly { get; set; }
-        public bool AcceptsReturn { get; set; }
-        public TextWrapping TextWrapping { get; set; }
-        public FontSource FontSource { get; set; }
-        public event TextChangedEventHandler TextChanged;
-        public void SelectAll() { }
     }
 
     public sealed class Image : FrameworkElement
@@ -275,8 +243,6 @@ namespace System.Windows.Controls
         public ItemsControl() { Items = new ItemCollection(); }
         public ItemCollection Items { get; private set; }
         public IEnumerable ItemsSource { get; set; }
-        public DataTemplate ItemTemplate { get; set; }
-        public string DisplayMemberPath { get; set; }
 
         protected internal override IEnumerable<object> LogicalChildren
         {
@@ -284,12 +250,7 @@ namespace System.Windows.Controls
         }
     }
 
-    public class ComboBox : Selector
-    {
-        public bool IsDropDownOpen { get; set; }
-    }
-
-    public class ListBox : Selector { }
+    public class ComboBox : Selector { }
 
     public class ToolTip : ContentControl { }
 
@@ -306,15 +267,12 @@ namespace System.Windows.Controls
         public Uri Source { get; set; }
         public bool AutoPlay { get; set; }
         public bool IsMuted { get; set; }
-        public double Volume { get; set; }
         public TimeSpan Position { get; set; }
         public Duration NaturalDuration { get; set; }
         public double DownloadProgress { get; set; }
-        public Stretch Stretch { get; set; }
 
         public event RoutedEventHandler DownloadProgressChanged;
         public event RoutedEventHandler MediaOpened;
-        public event RoutedEventHandler MediaEnded;
         public event EventHandler<ExceptionRoutedEventArgs> MediaFailed;
 
         public void Play() { }
@@ -322,55 +280,23 @@ namespace System.Windows.Controls
         public void Stop() { Position = TimeSpan.Zero; }
     }
 
-    public class ProgressBar : RangeBase
-    {
-        public bool IsIndeterminate { get; set; }
-    }
+    public class ProgressBar : RangeBase { }
 
-    public class Slider : RangeBase
-    {
-        public Orientation Orientation { get; set; }
-        public bool IsDirectionReversed { get; set; }
-    }
+    public class Slider : RangeBase { }
 }
 
 namespace System.Windows.Controls.Primitives
 {
     public delegate void DragStartedEventHandler(object sender, DragStartedEventArgs e);
-    public delegate void DragDeltaEventHandler(object sender, DragDeltaEventArgs e);
     public delegate void DragCompletedEventHandler(object sender, DragCompletedEventArgs e);
 
-    public sealed class DragStartedEventArgs : RoutedEventArgs
-    {
-        public DragStartedEventArgs(double horizontalOffset, double verticalOffset) { HorizontalOffset = horizontalOffset; VerticalOffset = verticalOffset; }
-        public double HorizontalOffset { get; private set; }
-        public double VerticalOffset { get; private set; }
-    }
+    public sealed class DragStartedEventArgs : RoutedEventArgs { }
 
-    public sealed class DragDeltaEventArgs : RoutedEventArgs
-    {
-        public DragDeltaEventArgs(double horizontalChange, double verticalChange) { HorizontalChange = horizontalChange; VerticalChange = verticalChange; }
-        public double HorizontalChange { get; private set; }
-        public double VerticalChange { get; private set; }
-    }
-
-    public sealed class DragCompletedEventArgs : RoutedEventArgs
-    {
-        public DragCompletedEventArgs(double horizontalChange, double verticalChange, bool canceled) { HorizontalChange = horizontalChange; VerticalChange = verticalChange; Canceled = canceled; }
-        public double HorizontalChange { get; private set; }
-        public double VerticalChange { get; private set; }
-        public bool Canceled { get; private set; }
-    }
+    public sealed class DragCompletedEventArgs : RoutedEventArgs { }
 
     public abstract class ButtonBase : ContentControl
     {
-        public bool IsPressed { get; protected set; }
         public event RoutedEventHandler Click;
-
-        protected virtual void OnClick()
-        {
-            if (Click != null) Click(this, new RoutedEventArgs { OriginalSource = this });
-        }
     }
 
     public class ToggleButton : ButtonBase
@@ -383,7 +309,7 @@ namespace System.Windows.Controls.Primitives
             {
                 isChecked = value;
                 RoutedEventHandler handler = value == true ? Checked : Unchecked;
-                if (handler != null) handler(this, new RoutedEventArgs { OriginalSource = this });
+                if (handler != null) handler(this, new RoutedEventArgs());
             }
         }
         public event RoutedEventHandler Checked;
@@ -393,11 +319,9 @@ namespace System.Windows.Controls.Primitives
     public abstract class RangeBase : Control
     {
         private double value;
-        protected RangeBase() { Maximum = 1; SmallChange = 0.1; LargeChange = 1; }
+        protected RangeBase() { Maximum = 1; }
         public double Minimum { get; set; }
         public double Maximum { get; set; }
-        public double SmallChange { get; set; }
-        public double LargeChange { get; set; }
         public double Value
         {
             get { return value; }
@@ -412,7 +336,7 @@ namespace System.Windows.Controls.Primitives
 
         protected virtual void OnValueChanged(double oldValue, double newValue)
         {
-            if (ValueChanged != null) ValueChanged(this, new RoutedPropertyChangedEventArgs<double>(oldValue, newValue));
+            if (ValueChanged != null) ValueChanged(this, new RoutedPropertyChangedEventArgs<double>());
         }
     }
 
@@ -427,10 +351,9 @@ namespace System.Windows.Controls.Primitives
                 object old = selectedItem;
                 selectedItem = value;
                 if (old != value && SelectionChanged != null)
-                    SelectionChanged(this, new SelectionChangedEventArgs(new[] { old }, new[] { value }));
+                    SelectionChanged(this, new SelectionChangedEventArgs());
             }
         }
-        public int SelectedIndex { get; set; }
         public event SelectionChangedEventHandler SelectionChanged;
     }
 
@@ -452,11 +375,9 @@ namespace System.Windows.Controls.Primitives
             {
                 if (isOpen == value) return;
                 isOpen = value;
-                EventHandler handler = value ? Opened : Closed;
-                if (handler != null) handler(this, EventArgs.Empty);
+                if (!value && Closed != null) Closed(this, EventArgs.Empty);
             }
         }
-        public event EventHandler Opened;
         public event EventHandler Closed;
 
         protected internal override IEnumerable<object> LogicalChildren
@@ -467,10 +388,7 @@ namespace System.Windows.Controls.Primitives
 
     public class Thumb : Control
     {
-        public bool IsDragging { get; private set; }
         public event DragStartedEventHandler DragStarted;
-        public event DragDeltaEventHandler DragDelta;
         public event DragCompletedEventHandler DragCompleted;
-        public void CancelDrag() { IsDragging = false; }
     }
 }

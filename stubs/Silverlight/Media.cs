@@ -10,35 +10,25 @@ using System.Windows.Media;
 
 namespace System.Windows.Media
 {
-    public enum Stretch { None, Fill, Uniform, UniformToFill }
+    public enum Stretch { None, Fill }
 
     public struct Color
     {
-        public byte A { get; set; }
-        public byte R { get; set; }
-        public byte G { get; set; }
-        public byte B { get; set; }
-        public static Color FromArgb(byte a, byte r, byte g, byte b) { return new Color { A = a, R = r, G = g, B = b }; }
+        public static Color FromArgb(byte a, byte r, byte g, byte b) { return new Color(); }
     }
 
     public sealed class Colors
     {
-        public static Color Transparent { get { return Color.FromArgb(0, 255, 255, 255); } }
         public static Color Black { get { return Color.FromArgb(255, 0, 0, 0); } }
         public static Color White { get { return Color.FromArgb(255, 255, 255, 255); } }
         public static Color Orange { get { return Color.FromArgb(255, 255, 165, 0); } }
     }
 
-    public abstract class Brush : DependencyObject
-    {
-        public double Opacity { get; set; }
-    }
+    public abstract class Brush : DependencyObject { }
 
     public sealed class SolidColorBrush : Brush
     {
-        public SolidColorBrush() { }
-        public SolidColorBrush(Color color) { Color = color; }
-        public Color Color { get; set; }
+        public SolidColorBrush(Color color) { }
     }
 
     public class FontFamily
@@ -61,31 +51,17 @@ namespace System.Windows.Media
 
     public sealed class MatrixTransform : Transform { }
 
-    public sealed class TranslateTransform : Transform
-    {
-        public double X { get; set; }
-        public double Y { get; set; }
-        public override Point Transform(Point point) { return new Point(point.X + X, point.Y + Y); }
-    }
-
     public sealed class ScaleTransform : Transform
     {
-        public ScaleTransform() { ScaleX = 1; ScaleY = 1; }
+        public ScaleTransform() { ScaleX = 1; }
         public double ScaleX { get; set; }
-        public double ScaleY { get; set; }
     }
 
     public abstract class Projection : DependencyObject { }
 
     public sealed class PlaneProjection : Projection
     {
-        public static readonly DependencyProperty RotationXProperty = DependencyProperty.Register("RotationX", typeof(double), typeof(PlaneProjection), null);
         public static readonly DependencyProperty RotationYProperty = DependencyProperty.Register("RotationY", typeof(double), typeof(PlaneProjection), null);
-
-        public double RotationX { get { return (double)GetValue(RotationXProperty); } set { SetValue(RotationXProperty, value); } }
-        public double RotationY { get { return (double)GetValue(RotationYProperty); } set { SetValue(RotationYProperty, value); } }
-        public double CenterOfRotationX { get; set; }
-        public double CenterOfRotationY { get; set; }
     }
 }
 
@@ -101,11 +77,9 @@ namespace System.Windows.Media.Effects
 
     public sealed class DropShadowEffect : Effect
     {
-        public DropShadowEffect() { BlurRadius = 5; Direction = 315; Opacity = 1; ShadowDepth = 5; }
+        public DropShadowEffect() { BlurRadius = 5; ShadowDepth = 5; }
         public double BlurRadius { get; set; }
         public Color Color { get; set; }
-        public double Direction { get; set; }
-        public double Opacity { get; set; }
         public double ShadowDepth { get; set; }
     }
 }
@@ -117,37 +91,20 @@ namespace System.Windows.Media.Imaging
         public int PixelWidth { get; protected set; }
         public int PixelHeight { get; protected set; }
 
-        /// <summary>Stand-in: keeps the bytes; nothing decodes them.</summary>
-        public void SetSource(Stream streamSource)
-        {
-            MemoryStream copy = new MemoryStream();
-            streamSource.CopyTo(copy);
-            Data = copy.ToArray();
-        }
-
-        internal byte[] Data { get; private set; }
+        /// <summary>Stand-in: nothing decodes the stream.</summary>
+        public void SetSource(Stream streamSource) { }
     }
 
-    public sealed class BitmapImage : BitmapSource
-    {
-        public BitmapImage() { }
-        public BitmapImage(Uri uriSource) { UriSource = uriSource; }
-        public Uri UriSource { get; set; }
-    }
+    public sealed class BitmapImage : BitmapSource { }
 
     public sealed class WriteableBitmap : BitmapSource
     {
-        public WriteableBitmap(int pixelWidth, int pixelHeight) { PixelWidth = pixelWidth; PixelHeight = pixelHeight; }
-
         /// <summary>Stand-in: nothing is rendered; the snapshot keeps the element's size.</summary>
         public WriteableBitmap(UIElement element, Transform transform)
         {
             FrameworkElement fe = element as FrameworkElement;
             if (fe != null) { PixelWidth = (int)fe.ActualWidth; PixelHeight = (int)fe.ActualHeight; }
         }
-
-        public void Render(UIElement element, Transform transform) { }
-        public void Invalidate() { }
     }
 }
 
@@ -156,8 +113,6 @@ namespace System.Windows.Media.Animation
     public abstract class Timeline : DependencyObject
     {
         public Duration Duration { get; set; }
-        public TimeSpan? BeginTime { get; set; }
-        public bool AutoReverse { get; set; }
         public event EventHandler Completed;
 
         internal void Complete()
@@ -172,7 +127,6 @@ namespace System.Windows.Media.Animation
     {
         public double? From { get; set; }
         public double? To { get; set; }
-        public double? By { get; set; }
     }
 
     public sealed class Storyboard : Timeline
@@ -192,8 +146,6 @@ namespace System.Windows.Media.Animation
         }
 
         public void Stop() { }
-        public void Pause() { }
-        public void Resume() { }
 
         public static void SetTarget(Timeline timeline, DependencyObject target) { timeline.SetValue(TargetProperty, target); }
         public static void SetTargetName(Timeline element, string name) { element.SetValue(TargetNameProperty, name); }
@@ -210,7 +162,6 @@ namespace System.Windows.Shapes
         public Brush Fill { get; set; }
         public Brush Stroke { get; set; }
         public double StrokeThickness { get; set; }
-        public Stretch Stretch { get; set; }
     }
 
     public sealed class Rectangle : Shape
@@ -218,8 +169,6 @@ namespace System.Windows.Shapes
         public double RadiusX { get; set; }
         public double RadiusY { get; set; }
     }
-
-    public sealed class Ellipse : Shape { }
 
     public sealed class Path : Shape
     {
@@ -231,17 +180,13 @@ namespace System.Windows.Documents
 {
     public class FontSource
     {
-        public FontSource(Stream stream) { Stream = stream; }
-        internal Stream Stream { get; private set; }
+        public FontSource(Stream stream) { }
     }
 
     public abstract class TextElement : DependencyObject
     {
-        public FontFamily FontFamily { get; set; }
         public double FontSize { get; set; }
         public FontWeight FontWeight { get; set; }
-        public FontStyle FontStyle { get; set; }
-        public Brush Foreground { get; set; }
     }
 
     public abstract class Inline : TextElement { }
@@ -250,8 +195,6 @@ namespace System.Windows.Documents
     {
         public string Text { get; set; }
     }
-
-    public sealed class LineBreak : Inline { }
 
     public abstract class TextElementCollection<T> : PresentationFrameworkCollection<T> where T : TextElement { }
 

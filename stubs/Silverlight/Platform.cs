@@ -1,15 +1,14 @@
 // Compile stand-in of the Silverlight 5 runtime: the application object, the host page bridge
 // (System.Windows.Browser), the dispatcher, isolated storage settings, package resources, mouse
 // input and the placeholder namespaces that the project imports. There is no plug-in and no
-// browser here: the page bridge answers nothing and the dispatcher runs work at once. The one
-// place with real work is GetResourceStream, which reads package entries for the project's
-// non-visual rules.
+// browser here: the page bridge answers nothing, the dispatcher runs work at once and the update
+// check reports at once that no update was found. GetResourceStream reads files beside the
+// application and entries of a zip package for real, for the project's non-visual rules.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.IO.Compression;
-using System.Reflection;
 using System.Windows.Interop;
 using System.Windows.Resources;
 using System.Windows.Threading;
@@ -21,21 +20,18 @@ namespace System.Windows
 
     public sealed class StartupEventArgs : EventArgs
     {
-        public StartupEventArgs(IDictionary<string, string> initParams) { InitParams = initParams; }
         public IDictionary<string, string> InitParams { get; private set; }
     }
 
     public class ApplicationUnhandledExceptionEventArgs : EventArgs
     {
-        public ApplicationUnhandledExceptionEventArgs(Exception ex, bool handled) { ExceptionObject = ex; Handled = handled; }
         public Exception ExceptionObject { get; set; }
         public bool Handled { get; set; }
     }
 
     public class CheckAndDownloadUpdateCompletedEventArgs : AsyncCompletedEventArgs
     {
-        public CheckAndDownloadUpdateCompletedEventArgs(bool updateAvailable, Exception error) : base(error, false, null) { UpdateAvailable = updateAvailable; }
-        public bool UpdateAvailable { get; private set; }
+        public CheckAndDownloadUpdateCompletedEventArgs(bool updateAvailable, Exception error) : base(error, false, null) { }
     }
 
     public class Deployment : DependencyObject
@@ -49,12 +45,10 @@ namespace System.Windows
         public Application()
         {
             Current = this;
-            Resources = new ResourceDictionary();
             Host = new SilverlightHost();
         }
 
         public static Application Current { get; private set; }
-        public ResourceDictionary Resources { get; set; }
         public UIElement RootVisual { get; set; }
         public SilverlightHost Host { get; private set; }
         public bool IsRunningOutOfBrowser { get { return false; } }
@@ -80,20 +74,12 @@ namespace System.Windows
         public static void LoadComponent(object component, Uri resourceLocator) { }
 
         /// <summary>
-        /// A "/Assembly;component/path" URI names a resource embedded in that assembly; any other
-        /// relative URI names a file of the application package, here a file beside the application.
-        /// Null when there is no such resource.
+        /// A relative URI names a file of the application package, here a file beside the
+        /// application. Null when there is no such file.
         /// </summary>
         public static StreamResourceInfo GetResourceStream(Uri uriResource)
         {
             string path = uriResource.OriginalString;
-            int component = path.IndexOf(";component/", StringComparison.Ordinal);
-            if (component > 0)
-            {
-                Assembly assembly = Assembly.Load(new AssemblyName(path.Substring(1, component - 1)));
-                Stream stream = assembly.GetManifestResourceStream(path.Substring(component + ";component/".Length));
-                return stream == null ? null : new StreamResourceInfo(stream, null);
-            }
             string file = System.IO.Path.Combine(AppContext.BaseDirectory, path.TrimStart('/'));
             return File.Exists(file) ? new StreamResourceInfo(File.OpenRead(file), null) : null;
         }
@@ -150,9 +136,8 @@ namespace System.Windows.Resources
 {
     public class StreamResourceInfo
     {
-        public StreamResourceInfo(Stream stream, string contentType) { Stream = stream; ContentType = contentType; }
+        public StreamResourceInfo(Stream stream, string contentType) { Stream = stream; }
         public Stream Stream { get; private set; }
-        public string ContentType { get; private set; }
     }
 }
 
@@ -170,25 +155,16 @@ namespace System.Windows.Threading
             a();
             return new DispatcherOperation();
         }
-
-        public DispatcherOperation BeginInvoke(Delegate d, params object[] args)
-        {
-            d.DynamicInvoke(args);
-            return new DispatcherOperation();
-        }
-
-        public bool CheckAccess() { return true; }
     }
 
     public class DispatcherTimer
     {
         public TimeSpan Interval { get; set; }
-        public bool IsEnabled { get; private set; }
         public event EventHandler Tick;
 
         /// <summary>Stand-in: there is no message loop, so the timer never ticks.</summary>
-        public void Start() { IsEnabled = true; }
-        public void Stop() { IsEnabled = false; }
+        public void Start() { }
+        public void Stop() { }
     }
 }
 
@@ -211,7 +187,6 @@ namespace System.Windows.Browser
     {
         private static readonly HtmlWindow window = new HtmlWindow();
         public static HtmlWindow Window { get { return window; } }
-        public static bool IsEnabled { get { return false; } }
     }
 }
 
@@ -222,7 +197,6 @@ namespace System.IO.IsolatedStorage
         private static readonly IsolatedStorageSettings applicationSettings = new IsolatedStorageSettings();
         public static IsolatedStorageSettings ApplicationSettings { get { return applicationSettings; } }
         public bool Contains(string key) { return ContainsKey(key); }
-        public void Save() { }
     }
 }
 
@@ -240,18 +214,5 @@ namespace System.Windows.Input
     public class MouseButtonEventArgs : MouseEventArgs
     {
         public bool Handled { get; set; }
-        public int ClickCount { get; set; }
-    }
-
-    public sealed class Cursor
-    {
-        internal Cursor(string name) { Name = name; }
-        internal string Name { get; private set; }
-    }
-
-    public static class Cursors
-    {
-        public static Cursor Arrow { get { return new Cursor("Arrow"); } }
-        public static Cursor Hand { get { return new Cursor("Hand"); } }
     }
 }

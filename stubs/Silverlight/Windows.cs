@@ -11,44 +11,23 @@ using System.Windows.Threading;
 
 namespace System.Windows
 {
-    public delegate void PropertyChangedCallback(DependencyObject d, DependencyPropertyChangedEventArgs e);
     public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
     public delegate void RoutedPropertyChangedEventHandler<T>(object sender, RoutedPropertyChangedEventArgs<T> e);
-    public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
-
-    public class DependencyPropertyChangedEventArgs : EventArgs
-    {
-        public DependencyPropertyChangedEventArgs(DependencyProperty property, object oldValue, object newValue)
-        {
-            Property = property; OldValue = oldValue; NewValue = newValue;
-        }
-        public DependencyProperty Property { get; private set; }
-        public object OldValue { get; private set; }
-        public object NewValue { get; private set; }
-    }
 
     public class PropertyMetadata
     {
-        public PropertyMetadata(object defaultValue) : this(defaultValue, null) { }
-        public PropertyMetadata(PropertyChangedCallback propertyChangedCallback) : this(null, propertyChangedCallback) { }
-        public PropertyMetadata(object defaultValue, PropertyChangedCallback propertyChangedCallback)
-        {
-            DefaultValue = defaultValue; PropertyChangedCallback = propertyChangedCallback;
-        }
+        public PropertyMetadata(object defaultValue) { DefaultValue = defaultValue; }
         public object DefaultValue { get; private set; }
-        public PropertyChangedCallback PropertyChangedCallback { get; private set; }
     }
 
     public sealed class DependencyProperty
     {
-        public static readonly object UnsetValue = new object();
-        internal string Name;
         internal Type PropertyType;
         internal PropertyMetadata Metadata;
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata typeMetadata)
         {
-            return new DependencyProperty { Name = name, PropertyType = propertyType, Metadata = typeMetadata };
+            return new DependencyProperty { PropertyType = propertyType, Metadata = typeMetadata };
         }
 
         public static DependencyProperty RegisterAttached(string name, Type propertyType, Type ownerType, PropertyMetadata defaultMetadata)
@@ -80,50 +59,27 @@ namespace System.Windows
 
         public void SetValue(DependencyProperty dp, object value)
         {
-            object old = GetValue(dp);
             values[dp] = value;
-            if (dp.Metadata != null && dp.Metadata.PropertyChangedCallback != null && !Equals(old, value))
-                dp.Metadata.PropertyChangedCallback(this, new DependencyPropertyChangedEventArgs(dp, old, value));
         }
 
         public void ClearValue(DependencyProperty dp)
         {
             values.Remove(dp);
         }
-
-        public bool CheckAccess() { return true; }
     }
 
-    public class RoutedEventArgs : EventArgs
-    {
-        public object OriginalSource { get; set; }
-    }
+    public class RoutedEventArgs : EventArgs { }
 
-    public class ExceptionRoutedEventArgs : RoutedEventArgs
-    {
-        public Exception ErrorException { get; set; }
-    }
+    public class ExceptionRoutedEventArgs : RoutedEventArgs { }
 
-    public class RoutedPropertyChangedEventArgs<T> : RoutedEventArgs
-    {
-        public RoutedPropertyChangedEventArgs(T oldValue, T newValue) { OldValue = oldValue; NewValue = newValue; }
-        public T OldValue { get; private set; }
-        public T NewValue { get; private set; }
-    }
-
-    public class SizeChangedEventArgs : RoutedEventArgs
-    {
-        public Size NewSize { get; set; }
-        public Size PreviousSize { get; set; }
-    }
+    public class RoutedPropertyChangedEventArgs<T> : RoutedEventArgs { }
 
     public enum Visibility { Visible, Collapsed }
-    public enum HorizontalAlignment { Left, Center, Right, Stretch }
-    public enum VerticalAlignment { Top, Center, Bottom, Stretch }
-    public enum TextWrapping { Wrap = 1, NoWrap = 2 }
-    public enum TextAlignment { Center, Left, Right, Justify }
+    public enum HorizontalAlignment { Left, Center, Right }
+    public enum VerticalAlignment { Top, Center }
+    public enum TextWrapping { Wrap = 1 }
     public enum GridUnitType { Auto, Pixel, Star }
-    public enum MessageBoxResult { None = 0, OK = 1, Cancel = 2, Yes = 6, No = 7 }
+    public enum MessageBoxResult { OK = 1 }
     public enum InstallState { NotInstalled, Installing, Installed, InstallFailed }
 
     public struct Point
@@ -133,55 +89,24 @@ namespace System.Windows
         public double Y { get; set; }
     }
 
-    public struct Size
-    {
-        public Size(double width, double height) : this() { Width = width; Height = height; }
-        public double Width { get; set; }
-        public double Height { get; set; }
-    }
-
-    public struct Rect
-    {
-        public Rect(double x, double y, double width, double height) : this() { X = x; Y = y; Width = width; Height = height; }
-        public double X { get; set; }
-        public double Y { get; set; }
-        public double Width { get; set; }
-        public double Height { get; set; }
-    }
-
     public struct Thickness
     {
         public Thickness(double uniformLength) : this(uniformLength, uniformLength, uniformLength, uniformLength) { }
-        public Thickness(double left, double top, double right, double bottom) : this() { Left = left; Top = top; Right = right; Bottom = bottom; }
-        public double Left { get; set; }
-        public double Top { get; set; }
-        public double Right { get; set; }
-        public double Bottom { get; set; }
+        public Thickness(double left, double top, double right, double bottom) : this() { }
     }
 
-    public struct CornerRadius
-    {
-        public CornerRadius(double uniformRadius) : this() { TopLeft = TopRight = BottomRight = BottomLeft = uniformRadius; }
-        public double TopLeft { get; set; }
-        public double TopRight { get; set; }
-        public double BottomRight { get; set; }
-        public double BottomLeft { get; set; }
-    }
+    public struct CornerRadius { }
 
     public struct GridLength
     {
         public GridLength(double pixels) : this(pixels, GridUnitType.Pixel) { }
-        public GridLength(double value, GridUnitType type) : this() { Value = value; GridUnitType = type; }
+        public GridLength(double value, GridUnitType type) : this() { }
         public static GridLength Auto { get { return new GridLength(1, GridUnitType.Auto); } }
-        public double Value { get; private set; }
-        public GridUnitType GridUnitType { get; private set; }
     }
 
     public struct Duration
     {
-        public Duration(TimeSpan timeSpan) : this() { TimeSpan = timeSpan; HasTimeSpan = true; }
-        public static Duration Automatic { get { return new Duration(); } }
-        public bool HasTimeSpan { get; private set; }
+        public Duration(TimeSpan timeSpan) : this() { TimeSpan = timeSpan; }
         public TimeSpan TimeSpan { get; private set; }
     }
 
@@ -192,27 +117,13 @@ namespace System.Windows
 
     public static class FontWeights
     {
-        public static FontWeight Normal { get { return new FontWeight { Weight = 400 }; } }
-        public static FontWeight SemiBold { get { return new FontWeight { Weight = 600 }; } }
         public static FontWeight Bold { get { return new FontWeight { Weight = 700 }; } }
-    }
-
-    public struct FontStyle
-    {
-        internal int Style;
-    }
-
-    public static class FontStyles
-    {
-        public static FontStyle Normal { get { return new FontStyle { Style = 0 }; } }
-        public static FontStyle Italic { get { return new FontStyle { Style = 2 }; } }
     }
 
     public sealed class PropertyPath : DependencyObject
     {
-        public PropertyPath(object parameter) { Path = parameter; }
-        public PropertyPath(string path, params object[] pathParameters) { Path = path; }
-        public object Path { get; private set; }
+        public PropertyPath(object parameter) { }
+        public PropertyPath(string path, params object[] pathParameters) { }
     }
 
     public class ResourceDictionary : DependencyObject, IEnumerable
@@ -225,8 +136,6 @@ namespace System.Windows
         }
         public void Add(object key, object value) { items.Add(key, value); }
         public bool Contains(object key) { return items.ContainsKey(key); }
-        public bool Remove(object key) { return items.Remove(key); }
-        public int Count { get { return items.Count; } }
         public ICollection<object> Keys { get { return items.Keys; } }
         public ICollection<object> Values { get { return items.Values; } }
         public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
@@ -234,8 +143,6 @@ namespace System.Windows
 
     public sealed class Setter
     {
-        public Setter() { }
-        public Setter(DependencyProperty property, object value) { Property = property; Value = value; }
         public DependencyProperty Property { get; set; }
         public object Value { get; set; }
     }
@@ -243,13 +150,11 @@ namespace System.Windows
     public sealed class Style : DependencyObject
     {
         public Style() { Setters = new List<Setter>(); }
-        public Style(Type targetType) : this() { TargetType = targetType; }
         public Type TargetType { get; set; }
         public IList<Setter> Setters { get; private set; }
     }
 
     public abstract class FrameworkTemplate : DependencyObject { }
-    public class DataTemplate : FrameworkTemplate { }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class TemplatePartAttribute : Attribute
@@ -276,9 +181,6 @@ namespace System.Windows
         public Point RenderTransformOrigin { get; set; }
         public Projection Projection { get; set; }
         public Effect Effect { get; set; }
-        public Geometry Clip { get; set; }
-        public Size RenderSize { get; set; }
-        public Size DesiredSize { get; set; }
 
         public event System.Windows.Input.MouseEventHandler MouseEnter;
         public event System.Windows.Input.MouseEventHandler MouseLeave;
@@ -287,13 +189,6 @@ namespace System.Windows
         public event System.Windows.Input.MouseButtonEventHandler MouseLeftButtonUp;
 
         public GeneralTransform TransformToVisual(UIElement visual) { return new MatrixTransform(); }
-        public void Measure(Size availableSize) { }
-        public void Arrange(Rect finalRect) { }
-        public void UpdateLayout() { }
-        public void InvalidateMeasure() { }
-        public void InvalidateArrange() { }
-        public bool CaptureMouse() { return true; }
-        public void ReleaseMouseCapture() { }
     }
 
     public class FrameworkElement : UIElement
@@ -307,10 +202,6 @@ namespace System.Windows
         public string Name { get; set; }
         public double Width { get; set; }
         public double Height { get; set; }
-        public double MinWidth { get; set; }
-        public double MinHeight { get; set; }
-        public double MaxWidth { get; set; }
-        public double MaxHeight { get; set; }
         public double ActualWidth { get; set; }
         public double ActualHeight { get; set; }
         public Thickness Margin { get; set; }
@@ -320,13 +211,10 @@ namespace System.Windows
         public object DataContext { get; set; }
         public object Tag { get; set; }
         public Style Style { get; set; }
-        public System.Windows.Input.Cursor Cursor { get; set; }
         public DependencyObject Parent { get; internal set; }
 
         public event RoutedEventHandler Loaded;
-        public event RoutedEventHandler Unloaded;
         public event EventHandler LayoutUpdated;
-        public event SizeChangedEventHandler SizeChanged;
 
         public virtual void OnApplyTemplate() { }
 
@@ -397,9 +285,7 @@ namespace System.Windows
 
     public static class Clipboard
     {
-        private static string text = string.Empty;
-        public static void SetText(string value) { text = value; }
-        public static string GetText() { return text; }
-        public static bool ContainsText() { return text.Length > 0; }
+        /// <summary>Stand-in: there is no system clipboard to write to.</summary>
+        public static void SetText(string value) { }
     }
 }

@@ -97,8 +97,6 @@ namespace Infusion.Silverlight.Controls.Menu
     {
         public static readonly DependencyProperty TextProperty =
             DependencyProperty.Register("Text", typeof(string), typeof(MenuItem), null);
-        public static readonly DependencyProperty ImageProperty =
-            DependencyProperty.Register("Image", typeof(ImageSource), typeof(MenuItem), null);
 
         private readonly Press press;
 
@@ -112,12 +110,6 @@ namespace Infusion.Silverlight.Controls.Menu
         {
             get { return (string)GetValue(TextProperty); }
             set { SetValue(TextProperty, value); }
-        }
-
-        public ImageSource Image
-        {
-            get { return (ImageSource)GetValue(ImageProperty); }
-            set { SetValue(ImageProperty, value); }
         }
 
         public event ButtonClickEventHandler ButtonClick;

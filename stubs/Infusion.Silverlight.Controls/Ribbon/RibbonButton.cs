@@ -154,8 +154,6 @@ namespace Infusion.Silverlight.Controls.Ribbon
     {
         public static readonly DependencyProperty TextProperty =
             DependencyProperty.Register("Text", typeof(string), typeof(RibbonButtonGroupButton), null);
-        public static readonly DependencyProperty ImageProperty =
-            DependencyProperty.Register("Image", typeof(ImageSource), typeof(RibbonButtonGroupButton), null);
 
         private readonly Press press;
 
@@ -169,12 +167,6 @@ namespace Infusion.Silverlight.Controls.Ribbon
         {
             get { return (string)GetValue(TextProperty); }
             set { SetValue(TextProperty, value); }
-        }
-
-        public ImageSource Image
-        {
-            get { return (ImageSource)GetValue(ImageProperty); }
-            set { SetValue(ImageProperty, value); }
         }
 
         public event ButtonClickEventHandler ButtonClick;

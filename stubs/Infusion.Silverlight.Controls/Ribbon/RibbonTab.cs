@@ -44,7 +44,6 @@ namespace Infusion.Silverlight.Controls.Ribbon
         public Ribbon ParentRibbon
         {
             get { return Owner.Get(this) as Ribbon; }
-            internal set { Owner.Set(this, value); }
         }
 
         internal bool IsSelected
