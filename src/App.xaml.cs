@@ -127,10 +127,12 @@ namespace WordTransitionHelper
             bool resourceLoaded = false;
 
             // A package given as a relative path is first looked up in the app package. If it is
-            // found, it is read synchronously and nothing is downloaded.
-            if (e.InitParams.ContainsKey("ResourceZIP"))
+            // found, it is read synchronously and nothing is downloaded. An absolute address is
+            // downloaded.
+            Uri packageUri;
+            if (e.InitParams.ContainsKey("ResourceZIP") && Uri.TryCreate(e.InitParams["ResourceZIP"], UriKind.Relative, out packageUri))
             {
-                StreamResourceInfo resourceInfo = Application.GetResourceStream(new Uri(e.InitParams["ResourceZIP"], UriKind.Relative));
+                StreamResourceInfo resourceInfo = Application.GetResourceStream(packageUri);
                 if (resourceInfo != null)
                 {
                     ConfigManager.ReadCompleted(resourceInfo.Stream);
@@ -164,9 +166,12 @@ namespace WordTransitionHelper
                     {
                         isoSettings = IsolatedStorageSettings.ApplicationSettings;
                         // With no ResourceZIP parameter, this branch depends on a URI saved by an
-                        // earlier launch. The indexer throws if none was ever stored.
-                        resourceUri = isoSettings["ResourceURI"].ToString();
-                        ConfigManager.LoadZIPResource(resourceUri);
+                        // earlier launch. If none was ever stored, nothing is loaded.
+                        if (isoSettings.Contains("ResourceURI"))
+                        {
+                            resourceUri = isoSettings["ResourceURI"].ToString();
+                            ConfigManager.LoadZIPResource(resourceUri);
+                        }
                     }
                 }
             }

@@ -1158,10 +1158,10 @@ namespace WordTransitionHelper
 
         private void PlayerPause_Checked(object sender, RoutedEventArgs e)
         {
-            // Checking pause stores the paused state and shows the pause tooltip.
+            // Checking pause stores the paused state and shows the play tooltip.
             this.ItemPlayer.Pause();
             this.pauseToggle = true;
-            this.PlayerPlayToolTip.Content = LibraryStringManager.GetStringByName("PlayerPauseToolTip");
+            this.PlayerPlayToolTip.Content = LibraryStringManager.GetStringByName("PlayerPlayToolTip");
         }
 
         //helper function to start slider
@@ -2030,6 +2030,7 @@ namespace WordTransitionHelper
                     catch (Exception e)
                     {
                         Debug.WriteLine(e);
+                        throw;
                     }
                 }
                 else

@@ -307,8 +307,9 @@ namespace WordTransitionHelper
                     }
                     catch (Exception e)
                     {
-                        // Quota failures are only logged, so the user sees no message.
+                        // Quota failures are logged and passed on to the click's message.
                         System.Diagnostics.Debug.WriteLine(e);
+                        throw;
                     }
                 }
                 else

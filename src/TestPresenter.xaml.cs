@@ -190,9 +190,9 @@ namespace WordTransitionHelper
 
         private void ButtonSequenceAddBC_Click(object sender, RoutedEventArgs e)
         {
-            // Before any interactive item has been clicked curSequence is still null, and this
-            // assignment throws; Test guards against that case.
-            curSequence.MenuItemText = ItemProps.ItemBreadCrumbText.Text;
+            // Before any interactive item has been clicked curSequence is still null; as with
+            // Test, nothing is done then.
+            if (curSequence != null) curSequence.MenuItemText = ItemProps.ItemBreadCrumbText.Text;
         }
 
 
