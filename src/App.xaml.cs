@@ -102,8 +102,7 @@ namespace WordTransitionHelper
             {
                 // The returned stream stays open for the caller after the store is disposed.
                 // Opening it throws if the zip was never copied during install.
-                IsolatedStorageFileStream fileStream = new IsolatedStorageFileStream(oobFile, FileMode.Open, FileAccess.Read, userStore);
-                return fileStream;
+                return new IsolatedStorageFileStream(oobFile, FileMode.Open, FileAccess.Read, userStore);
             }
         }
 
@@ -145,8 +144,7 @@ namespace WordTransitionHelper
                 // When running offline out of the browser, the copy saved at install time is used.
                 if (App.Current.IsRunningOutOfBrowser && !NetworkInterface.GetIsNetworkAvailable())
                 {
-                    Stream fileContents = this.LoadFile();
-                    ConfigManager.ReadCompleted(fileContents);
+                    ConfigManager.ReadCompleted(this.LoadFile());
                 }
                 else
                 {

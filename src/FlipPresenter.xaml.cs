@@ -1137,9 +1137,9 @@ namespace WordTransitionHelper
             
 
             
-            // The handler is named for button down but is attached to MouseLeftButtonUp. Any click
-            // released on the presenter while a ribbon view is in front flips back to its menu.
-            this.MouseLeftButtonUp += new MouseButtonEventHandler(FlipPresenter_MouseLeftButtonDown);
+            // Any click released on the presenter while a ribbon view is in front flips back to its
+            // menu.
+            this.MouseLeftButtonUp += new MouseButtonEventHandler(FlipPresenter_MouseLeftButtonUp);
 
 
             //start at the main menu
@@ -1246,12 +1246,10 @@ namespace WordTransitionHelper
         //Helper to pad time display
         public string padIntTime(int source)
         {
-            string s = "";
             // Values below 10 get a leading zero. For example, 7 gives "07" and 12 gives "12".
             if (source < 10)
             {
-                s = "0" + source.ToString();
-                return s;
+                return "0" + source.ToString();
             }
             else
             {
@@ -1261,7 +1259,6 @@ namespace WordTransitionHelper
 
         private void timer_Tick(object sender, EventArgs e)
         {
-                long l = this.ItemPlayer.Position.Ticks;
                 double m = this.ItemPlayer.Position.TotalMilliseconds;
                 // The slider runs from 0 to 1, so the position is divided by the total length. For
                 // example, 45000 ms of 90000 ms sets 0.5. With a zero length this gives NaN, which
@@ -1438,7 +1435,7 @@ namespace WordTransitionHelper
         }
 
         //flip back from a 2010 view to its menu view
-        private void FlipPresenter_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        private void FlipPresenter_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
             if (this.frontSideEle is Office2010ControlBase)
             {
@@ -1484,9 +1481,9 @@ namespace WordTransitionHelper
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
-            // This passes null as the event args, which FlipPresenter_MouseLeftButtonDown allows
+            // This passes null as the event args, which FlipPresenter_MouseLeftButtonUp allows
             // for.
-            FlipPresenter_MouseLeftButtonDown(sender, null);
+            FlipPresenter_MouseLeftButtonUp(sender, null);
         }
 
         #region TransitionPresenterBase implementation
@@ -1653,7 +1650,7 @@ namespace WordTransitionHelper
             // unknown name leaves destinationEle null.
             foreach (TransitionViewMetaData view in this.Views)
             {
-                FrameworkElement ele = (FrameworkElement)view.GetControl();
+                FrameworkElement ele = view.GetControl();
                 if (ele.Name == destination)
                 {
                     destinationEle = ele;
@@ -1765,7 +1762,7 @@ namespace WordTransitionHelper
                     FrameworkElement destinationEle = null;
                     foreach (TransitionViewMetaData view in this.Views)
                     {
-                        FrameworkElement ele = (FrameworkElement)view.GetControl();
+                        FrameworkElement ele = view.GetControl();
                         if (ele.Name == destination)
                         {
                             ITransitionView item = ele as ITransitionView;

@@ -62,14 +62,14 @@ namespace WordTransitionHelper
             // Because the progressCanvas must be centered within a control and the ActualWidth
             // will change after loading the ConfigManager we need to use the LayoutUpdated event
             // to get its correct value for centering.
-            Canvas.SetLeft(progressCanvas, this.ActualWidth / 2 - (double)progressCanvas.ActualWidth / 2);
-            Canvas.SetTop(progressCanvas, this.ActualHeight / 2 - (double)progressCanvas.ActualHeight / 2);
+            Canvas.SetLeft(progressCanvas, this.ActualWidth / 2 - progressCanvas.ActualWidth / 2);
+            Canvas.SetTop(progressCanvas, this.ActualHeight / 2 - progressCanvas.ActualHeight / 2);
         }
         #region Initial Loading
         private void LoadTimer_Tick(object sender, EventArgs e)
         {
             // ProgressBar range is 0 to 100, so the percentage maps straight onto it.
-            progress.Value = (double)ConfigManager.ProgressPercentage;
+            progress.Value = ConfigManager.ProgressPercentage;
             percentageText.Text = ConfigManager.ProgressPercentage.ToString("F0") + "%";
             // Strings and fonts from ConfigManager are only usable once Loaded is true; the timer
             // stops here so LoadUI runs a single time.
