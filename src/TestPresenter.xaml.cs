@@ -15,7 +15,7 @@ namespace WordTransitionHelper
     {
         TransitionSequence curSequence = null;
         private bool movingItemProp = false;
-        private Point p = new Point();
+        private Point dragOffset = new Point();
 
         public TestPresenter()
         {
@@ -102,14 +102,14 @@ namespace WordTransitionHelper
             {
                 if (item.GetControl() is ITransitionViewInteractive)
                 {
-                    ITransitionViewInteractive parent = item.GetControl() as ITransitionViewInteractive;
-                    parent.Click += new ViewClickEventHandler(ViewInteractiveItem_Click);
+                    ITransitionViewInteractive interactiveView = item.GetControl() as ITransitionViewInteractive;
+                    interactiveView.Click += new ViewClickEventHandler(ViewInteractiveItem_Click);
                 }
 
                 if (item.GetControl() is ITransitionViewPassive)
                 {
-                    ITransitionViewPassive parent = item.GetControl() as ITransitionViewPassive;
-                    parent.Click += new ViewClickEventHandler(ViewPassiveItem_Click);
+                    ITransitionViewPassive passiveView = item.GetControl() as ITransitionViewPassive;
+                    passiveView.Click += new ViewClickEventHandler(ViewPassiveItem_Click);
                 }
             }
 
@@ -137,7 +137,7 @@ namespace WordTransitionHelper
         {
             // The element is looked up by the metadata's string form, so that ToString must match
             // a name the base class can resolve; a null selection throws here.
-            FrameworkElement element = GetElement((ComboView.SelectedItem as TransitionViewMetaData).ToString());
+            FrameworkElement element = GetElement(ComboView.SelectedItem.ToString());
             ActivateElement(element);
         }
 
@@ -153,8 +153,8 @@ namespace WordTransitionHelper
                 // The offset taken on mouse-down keeps the panel's grab point under the cursor;
                 // e.g. grabbing at (20, 5) inside the panel with the pointer at (300, 200) places
                 // the panel's top-left at (280, 195).
-                Canvas.SetLeft(ItemProps, e.GetPosition(this).X - p.X);
-                Canvas.SetTop(ItemProps, e.GetPosition(this).Y - p.Y);
+                Canvas.SetLeft(ItemProps, e.GetPosition(this).X - dragOffset.X);
+                Canvas.SetTop(ItemProps, e.GetPosition(this).Y - dragOffset.Y);
             }
         }
 
@@ -163,7 +163,7 @@ namespace WordTransitionHelper
             movingItemProp = true;
             // Position relative to ItemProps, not the presenter, so the later subtraction yields
             // the panel's top-left rather than a jump to the cursor.
-            p = e.GetPosition(ItemProps);
+            dragOffset = e.GetPosition(ItemProps);
         }
 
         private void ButtonCopy_Click(object sender, RoutedEventArgs e)

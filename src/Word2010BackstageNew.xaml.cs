@@ -106,9 +106,9 @@ namespace WordTransitionHelper
 
 
 			//load the schema and do the appropriate edit on controls
-			String grammarsFileName = ConfigManager.GetXMLURI("2010RibbonBackstageNew");
+			String ribbonXMLUrl = ConfigManager.GetXMLURI("2010RibbonBackstageNew");
 			StreamResourceInfo info = Application.GetResourceStream(ConfigManager.ResourceZIP,
-				new Uri(grammarsFileName, UriKind.Relative));
+				new Uri(ribbonXMLUrl, UriKind.Relative));
 			// The base reads the layout XML; ApplyRibbonMetaData must come after it so the
 			// metadata applies to the loaded entries.
 			base.Localize(info.Stream);

@@ -81,9 +81,9 @@ namespace WordTransitionHelper
 
 
 			//load the schema and do the appropriate edit on controls
-			String grammarsFileName = ConfigManager.GetXMLURI("2010RibbonBackstageRecent");
+			String ribbonXMLUrl = ConfigManager.GetXMLURI("2010RibbonBackstageRecent");
 			StreamResourceInfo info = Application.GetResourceStream(ConfigManager.ResourceZIP,
-				new Uri(grammarsFileName, UriKind.Relative));
+				new Uri(ribbonXMLUrl, UriKind.Relative));
 			// Must precede ApplyRibbonMetaData, which works on what this call loaded.
 			base.Localize(info.Stream);
 

@@ -122,9 +122,9 @@ namespace WordTransitionHelper
 			FontManager.SetTextBlockFonts(AdvancedTitle);
 
 			//load the schema and do the appropriate edit on controls
-			String grammarsFileName = ConfigManager.GetXMLURI("2010RibbonBackstageSavePublish");
+			String ribbonXMLUrl = ConfigManager.GetXMLURI("2010RibbonBackstageSavePublish");
 			StreamResourceInfo info = Application.GetResourceStream(ConfigManager.ResourceZIP,
-				new Uri(grammarsFileName, UriKind.Relative));
+				new Uri(ribbonXMLUrl, UriKind.Relative));
 			// The base class reads the layout XML from this stream; the stream comes from the
 			// resource zip, so the XML file must be packaged there under the configured name.
 			base.Localize(info.Stream);
