@@ -131,9 +131,9 @@ namespace WordTransitionHelper
         }
 
         /// <summary>
-        /// This hides the base Button_Click so this view's buttons navigate to their child view.
+        /// This view's buttons navigate to their child view.
         /// </summary>
-        private new void Button_Click(object sender, RoutedEventArgs e)
+        private void Button_Click(object sender, RoutedEventArgs e)
         {
             base.NavToChild(sender, null);
         }

@@ -148,10 +148,9 @@ namespace WordTransitionHelper
         }
 
         /// <summary>
-        /// "new" hides the base handler so XAML clicks in this view route to NavToChild with no
-        /// extra arguments.
+        /// XAML clicks in this view route to NavToChild with no extra arguments.
         /// </summary>
-        private new void Button_Click(object sender, RoutedEventArgs e)
+        private void Button_Click(object sender, RoutedEventArgs e)
         {
             base.NavToChild(sender, null);
         }
